@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Batch_Modify_FileName;
 using Xunit;
 
 // The forms share Application.OpenForms, so no two tests run at once.
