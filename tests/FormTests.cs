@@ -65,14 +65,14 @@ namespace Batch_Modify_FileName.Tests
             timer.Tick += (s, e) =>
             {
                 var top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (top is FrmTime && next.Count == 0)
+                if (top is FrmTime)
                 {
                     seen.Add("FrmTime");
-                    top.BeginInvoke(new Action(top.Close));
-                }
-                else if (top is FrmTime)
-                {
-                    seen.Add("FrmTime");
+                    if (next.Count == 0)
+                    {
+                        top.BeginInvoke(new Action(top.Close));
+                        return;
+                    }
                     Field<TextBox>(top, "txtTime").Text = next.Dequeue();
                     top.BeginInvoke(new Action(Field<Button>(top, "btnTime").PerformClick));
                 }
