@@ -153,7 +153,7 @@ namespace Batch_Modify_FileName
                 }
 
                 if (mert1.Contains('\\') || mert1.Contains('/') || mert1.Contains(':') || mert1.Contains('*') ||
-                    mert1.Contains('?') || mert1.Contains('<') || mert1.Contains('>') || mert1.Contains('→'))
+                    mert1.Contains('?') || mert1.Contains('"') || mert1.Contains('<') || mert1.Contains('>') || mert1.Contains('→'))
                 {
                     MessageBox.Show("常量1不能包含这些字符:\\ / : * ? \" < > →", "验证提示");
                     return;
@@ -172,7 +172,7 @@ namespace Batch_Modify_FileName
                 }
 
                 if (mert1.Contains('\\') || mert1.Contains('/') || mert1.Contains(':') || mert1.Contains('*') ||
-                    mert1.Contains('?') || mert1.Contains('<') || mert1.Contains('>') || mert1.Contains('→'))
+                    mert1.Contains('?') || mert1.Contains('"') || mert1.Contains('<') || mert1.Contains('>') || mert1.Contains('→'))
                 {
                     MessageBox.Show("常量1不能包含这些字符:\\ / : * ? \" < > →", "验证提示");
                     return;
@@ -185,7 +185,7 @@ namespace Batch_Modify_FileName
                 }
 
                 if (mert2.Contains('\\') || mert2.Contains('/') || mert2.Contains(':') || mert2.Contains('*') ||
-                    mert2.Contains('?') || mert2.Contains('<') || mert2.Contains('>') || mert2.Contains('→'))
+                    mert2.Contains('?') || mert2.Contains('"') || mert2.Contains('<') || mert2.Contains('>') || mert2.Contains('→'))
                 {
                     MessageBox.Show("常量2不能包含这些字符:\\ / : * ? \" < > →", "验证提示");
                     return;
@@ -211,17 +211,24 @@ namespace Batch_Modify_FileName
 
         /// <summary>
         /// flag picks the timestamp: 0 creation, 1 last access, 2 last write. Any other value
-        /// changes nothing. A file that fails raises and leaves the remaining files untouched.
+        /// changes nothing. A file that fails shows the error and leaves the remaining files untouched.
         /// </summary>
         private void SetCreationTime(DateTime dateTime, int flag)
         {
-            foreach (var file in fileList)
-                if (flag == 0)
-                    System.IO.File.SetCreationTime(file.FullName, dateTime);
-                else if (flag == 1)
-                    System.IO.File.SetLastAccessTime(file.FullName, dateTime);
-                else if (flag == 2)
-                    System.IO.File.SetLastWriteTime(file.FullName, dateTime);
+            try
+            {
+                foreach (var file in fileList)
+                    if (flag == 0)
+                        System.IO.File.SetCreationTime(file.FullName, dateTime);
+                    else if (flag == 1)
+                        System.IO.File.SetLastAccessTime(file.FullName, dateTime);
+                    else if (flag == 2)
+                        System.IO.File.SetLastWriteTime(file.FullName, dateTime);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("发生异常,具体信息:" + ex.Message, "错误提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void 批量修改创建时间ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -229,12 +236,12 @@ namespace Batch_Modify_FileName
             // Does nothing until a folder with at least one file is loaded.
             if (fileList != null && fileList.Count > 0)
             {
-                var f = new FrmTime();
-                if (f.ShowDialog() == DialogResult.OK)
-                {
-                    SetCreationTime((DateTime)f.Tag, 0);
-                    UpdateData();
-                }
+                using (var f = new FrmTime())
+                    if (f.ShowDialog() == DialogResult.OK)
+                    {
+                        SetCreationTime((DateTime)f.Tag, 0);
+                        UpdateData();
+                    }
             }
         }
 
@@ -242,12 +249,12 @@ namespace Batch_Modify_FileName
         {
             if (fileList != null && fileList.Count > 0)
             {
-                var f = new FrmTime();
-                if (f.ShowDialog() == DialogResult.OK)
-                {
-                    SetCreationTime((DateTime)f.Tag, 1);
-                    UpdateData();
-                }
+                using (var f = new FrmTime())
+                    if (f.ShowDialog() == DialogResult.OK)
+                    {
+                        SetCreationTime((DateTime)f.Tag, 1);
+                        UpdateData();
+                    }
             }
         }
 
@@ -255,12 +262,12 @@ namespace Batch_Modify_FileName
         {
             if (fileList != null && fileList.Count > 0)
             {
-                var f = new FrmTime();
-                if (f.ShowDialog() == DialogResult.OK)
-                {
-                    SetCreationTime((DateTime)f.Tag, 2);
-                    UpdateData();
-                }
+                using (var f = new FrmTime())
+                    if (f.ShowDialog() == DialogResult.OK)
+                    {
+                        SetCreationTime((DateTime)f.Tag, 2);
+                        UpdateData();
+                    }
             }
         }
 
@@ -291,11 +298,14 @@ namespace Batch_Modify_FileName
                         var str2 = "";
                         while (flag1 < arrstr1.Length && char.IsDigit(arrstr1[flag1])) str1 += arrstr1[flag1++].ToString();
                         while (flag2 < arrstr2.Length && char.IsDigit(arrstr2[flag2])) str2 += arrstr2[flag2++].ToString();
-                        // int.Parse overflows on a run above 2147483647, which makes the Sort
-                        // throw. Equal values keep scanning, as with "a01" and "a1".
-                        if (int.Parse(str1) > int.Parse(str2))
+                        // Runs compare as text without leading zeros, the longer being larger, so
+                        // no run is too long. Equal values keep scanning, as with "a01" and "a1".
+                        str1 = str1.TrimStart('0');
+                        str2 = str2.TrimStart('0');
+                        var diff = str1.Length != str2.Length ? str1.Length - str2.Length : string.CompareOrdinal(str1, str2);
+                        if (diff > 0)
                             return 1;
-                        if (int.Parse(str1) < int.Parse(str2))
+                        if (diff < 0)
                             return -1;
                     }
                     else

@@ -104,11 +104,11 @@ namespace Batch_Modify_FileName.Tests
         [Fact]
         public void LoadListsOnlyFilesInNaturalOrder()
         {
-            MakeFiles("file10.txt", "a01.txt", "file2.txt", "a1.txt");
+            MakeFiles("file10.txt", "a01.txt", "file20261214120000.txt", "file2.txt", "a1.txt");
             Directory.CreateDirectory(Path.Combine(dir, "sub"));
             File.WriteAllText(Path.Combine(dir, "sub", "inner.txt"), "");
             LoadFolder();
-            Assert.Equal(new[] { "a1.txt", "a01.txt", "file2.txt", "file10.txt" }, GridNames());
+            Assert.Equal(new[] { "a1.txt", "a01.txt", "file2.txt", "file10.txt", "file20261214120000.txt" }, GridNames());
         }
 
         [Fact]
@@ -194,6 +194,11 @@ namespace Batch_Modify_FileName.Tests
                 Assert.Equal(time, column == "AccessTime" ? File.GetLastAccessTime(file) : File.GetLastWriteTime(file));
             foreach (DataGridViewRow row in Field<DataGridView>(ui, "dgvFileName").Rows)
                 Assert.Equal(time, row.Cells[column].Value);
+            // A file gone since the load shows the error instead of escaping; the grid still reloads.
+            File.Delete(Path.Combine(dir, "a.txt"));
+            var seen = Answer(menu.PerformClick, "2019-06-01 01:01");
+            Assert.StartsWith("错误提示|发生异常,具体信息:", seen[1]);
+            Assert.Equal(new[] { "b.txt" }, GridNames());
         }
 
         [Fact]
