@@ -145,15 +145,15 @@ namespace Batch_Modify_FileName
             {
                 // Rules 1 and 2 use only the first text. It must be non-empty and free of the
                 // listed characters, since it becomes part of a file name.
-                var mert1 = txtConst1.Text.Trim();
-                if (mert1.Length == 0)
+                var const1 = txtConst1.Text.Trim();
+                if (const1.Length == 0)
                 {
                     MessageBox.Show("常量1不能为空!", "验证提示");
                     return;
                 }
 
-                if (mert1.Contains('\\') || mert1.Contains('/') || mert1.Contains(':') || mert1.Contains('*') ||
-                    mert1.Contains('?') || mert1.Contains('"') || mert1.Contains('<') || mert1.Contains('>') || mert1.Contains('→'))
+                if (const1.Contains('\\') || const1.Contains('/') || const1.Contains(':') || const1.Contains('*') ||
+                    const1.Contains('?') || const1.Contains('"') || const1.Contains('<') || const1.Contains('>') || const1.Contains('→'))
                 {
                     MessageBox.Show("常量1不能包含这些字符:\\ / : * ? \" < > →", "验证提示");
                     return;
@@ -163,29 +163,29 @@ namespace Batch_Modify_FileName
             // Rule 3 checks both texts the same way; rule 0 needs no text.
             if (index == 3)
             {
-                var mert1 = txtConst1.Text.Trim();
-                var mert2 = txtConst2.Text.Trim();
-                if (mert1.Length == 0)
+                var const1 = txtConst1.Text.Trim();
+                var const2 = txtConst2.Text.Trim();
+                if (const1.Length == 0)
                 {
                     MessageBox.Show("常量1不能为空!", "验证提示");
                     return;
                 }
 
-                if (mert1.Contains('\\') || mert1.Contains('/') || mert1.Contains(':') || mert1.Contains('*') ||
-                    mert1.Contains('?') || mert1.Contains('"') || mert1.Contains('<') || mert1.Contains('>') || mert1.Contains('→'))
+                if (const1.Contains('\\') || const1.Contains('/') || const1.Contains(':') || const1.Contains('*') ||
+                    const1.Contains('?') || const1.Contains('"') || const1.Contains('<') || const1.Contains('>') || const1.Contains('→'))
                 {
                     MessageBox.Show("常量1不能包含这些字符:\\ / : * ? \" < > →", "验证提示");
                     return;
                 }
 
-                if (mert2.Length == 0)
+                if (const2.Length == 0)
                 {
                     MessageBox.Show("常量2不能为空!", "验证提示");
                     return;
                 }
 
-                if (mert2.Contains('\\') || mert2.Contains('/') || mert2.Contains(':') || mert2.Contains('*') ||
-                    mert2.Contains('?') || mert2.Contains('"') || mert2.Contains('<') || mert2.Contains('>') || mert2.Contains('→'))
+                if (const2.Contains('\\') || const2.Contains('/') || const2.Contains(':') || const2.Contains('*') ||
+                    const2.Contains('?') || const2.Contains('"') || const2.Contains('<') || const2.Contains('>') || const2.Contains('→'))
                 {
                     MessageBox.Show("常量2不能包含这些字符:\\ / : * ? \" < > →", "验证提示");
                     return;
