@@ -213,7 +213,7 @@ namespace Batch_Modify_FileName
         /// flag picks the timestamp: 0 creation, 1 last access, 2 last write. Any other value
         /// changes nothing. A file that fails shows the error and leaves the remaining files untouched.
         /// </summary>
-        private void SetCreationTime(DateTime dateTime, int flag)
+        private void SetFileTime(DateTime dateTime, int flag)
         {
             try
             {
@@ -239,7 +239,7 @@ namespace Batch_Modify_FileName
                 using (var f = new FrmTime())
                     if (f.ShowDialog() == DialogResult.OK)
                     {
-                        SetCreationTime((DateTime)f.Tag, 0);
+                        SetFileTime((DateTime)f.Tag, 0);
                         UpdateData();
                     }
             }
@@ -252,7 +252,7 @@ namespace Batch_Modify_FileName
                 using (var f = new FrmTime())
                     if (f.ShowDialog() == DialogResult.OK)
                     {
-                        SetCreationTime((DateTime)f.Tag, 1);
+                        SetFileTime((DateTime)f.Tag, 1);
                         UpdateData();
                     }
             }
@@ -265,7 +265,7 @@ namespace Batch_Modify_FileName
                 using (var f = new FrmTime())
                     if (f.ShowDialog() == DialogResult.OK)
                     {
-                        SetCreationTime((DateTime)f.Tag, 2);
+                        SetFileTime((DateTime)f.Tag, 2);
                         UpdateData();
                     }
             }
