@@ -282,22 +282,19 @@ namespace Batch_Modify_FileName
             /// </summary>
             public int Compare(Files x, Files y)
             {
-                var s1 = x.FileName; //与s2比较的字符串
-                var s2 = y.FileName; //被s1比较的字符串
+                var chars1 = x.FileName.ToCharArray();
+                var chars2 = y.FileName.ToCharArray();
+                var pos1 = 0;
+                var pos2 = 0;
 
-                var arrstr1 = s1.ToCharArray();
-                var arrstr2 = s2.ToCharArray();
-                var flag1 = 0;
-                var flag2 = 0;
-
-                while (flag1 < arrstr1.Length && flag2 < arrstr2.Length)
+                while (pos1 < chars1.Length && pos2 < chars2.Length)
                 {
-                    if (char.IsDigit(arrstr1[flag1]) && char.IsDigit(arrstr2[flag2]))
+                    if (char.IsDigit(chars1[pos1]) && char.IsDigit(chars2[pos2]))
                     {
                         var str1 = "";
                         var str2 = "";
-                        while (flag1 < arrstr1.Length && char.IsDigit(arrstr1[flag1])) str1 += arrstr1[flag1++].ToString();
-                        while (flag2 < arrstr2.Length && char.IsDigit(arrstr2[flag2])) str2 += arrstr2[flag2++].ToString();
+                        while (pos1 < chars1.Length && char.IsDigit(chars1[pos1])) str1 += chars1[pos1++].ToString();
+                        while (pos2 < chars2.Length && char.IsDigit(chars2[pos2])) str2 += chars2[pos2++].ToString();
                         // Runs compare as text without leading zeros, the longer being larger, so
                         // no run is too long. Equal values keep scanning, as with "a01" and "a1".
                         str1 = str1.TrimStart('0');
@@ -310,20 +307,20 @@ namespace Batch_Modify_FileName
                     }
                     else
                     {
-                        if (arrstr1[flag1] > arrstr2[flag2])
+                        if (chars1[pos1] > chars2[pos2])
                             return 1;
-                        if (arrstr1[flag1] < arrstr2[flag2])
+                        if (chars1[pos1] < chars2[pos2])
                             return -1;
-                        flag1++;
-                        flag2++;
+                        pos1++;
+                        pos2++;
                     }
                 }
 
                 // Reached when every part compared equal or one name ran out. Total length breaks
                 // the tie, so "a01" sorts after "a1".
-                if (arrstr1.Length == arrstr2.Length)
+                if (chars1.Length == chars2.Length)
                     return 0;
-                if (arrstr1.Length > arrstr2.Length)
+                if (chars1.Length > chars2.Length)
                     return 1;
                 return -1;
             }
