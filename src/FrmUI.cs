@@ -23,7 +23,7 @@ namespace Batch_Modify_FileName
             dgvFileName.AutoGenerateColumns = false;
             // Item order fixes the index values that ModiFileName and btnModify_Click switch on.
             var rule = new[] { "变量", "变量+常量1", "常量1+变量", "常量1+变量+常量2" };
-            cboSelect.DataSource = rule.ToArray();
+            cboSelect.DataSource = rule;
             cboSelect.SelectedIndex = 0;
             txtConst1.Enabled = false;
             txtConst2.Enabled = false;
@@ -293,8 +293,8 @@ namespace Batch_Modify_FileName
                     {
                         var str1 = "";
                         var str2 = "";
-                        while (pos1 < chars1.Length && char.IsDigit(chars1[pos1])) str1 += chars1[pos1++].ToString();
-                        while (pos2 < chars2.Length && char.IsDigit(chars2[pos2])) str2 += chars2[pos2++].ToString();
+                        while (pos1 < chars1.Length && char.IsDigit(chars1[pos1])) str1 += chars1[pos1++];
+                        while (pos2 < chars2.Length && char.IsDigit(chars2[pos2])) str2 += chars2[pos2++];
                         // Runs compare as text without leading zeros, the longer being larger, so
                         // no run is too long. Equal values keep scanning, as with "a01" and "a1".
                         str1 = str1.TrimStart('0');
