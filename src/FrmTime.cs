@@ -15,10 +15,8 @@ namespace Batch_Modify_FileName
             try
             {
                 // Parsed with the current culture; input that does not parse shows the error and
-                // leaves the dialog open.
-                var time = Convert.ToDateTime(txtTime.Text.Trim());
-                // Callers cast Tag back to DateTime once the dialog returns OK.
-                Tag = time;
+                // leaves the dialog open. Callers cast Tag back to DateTime once the dialog returns OK.
+                Tag = Convert.ToDateTime(txtTime.Text.Trim());
                 DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
