@@ -1,5 +1,3 @@
-using System;
-
 namespace Batch_Modify_FileName
 {
     partial class FrmUI
